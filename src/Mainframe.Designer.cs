@@ -364,7 +364,7 @@ namespace Feedbackino
             // contextMenuStrip4
             // 
             this.contextMenuStrip4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.saveVideoAsToolStripMenuItem2,
+            this.saveVideoAsToolStripMenuItem1,
             this.loadVideoToolStripMenuItem,
             this.toolStripSeparator8,
             this.overlayToolStripMenuItem2});
@@ -441,7 +441,7 @@ namespace Feedbackino
             // contextMenuStrip3
             // 
             this.contextMenuStrip3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.saveVideoAsToolStripMenuItem1,
+            this.saveVideoAsToolStripMenuItem2,
             this.openVideoToolStripMenuItem,
             this.toolStripSeparator9,
             this.overlayToolStripMenuItem3});

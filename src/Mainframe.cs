@@ -89,6 +89,7 @@ namespace Feedbackino
                 lc = new LicenseChecker();
                 // The licence state is read once here, and device selection checks it.
                 isLicensed = lc.getIsLicensed();
+                deactivateSoftwareToolStripMenuItem.Enabled = isLicensed;
 
                 vidTemp = new List<System.Drawing.Bitmap>();
                 vidMD = new List<System.Drawing.Bitmap>();
@@ -241,6 +242,8 @@ namespace Feedbackino
 
                 // hasStarted gates every recording start and the aspect-ratio command.
                 hasStarted = true;
+                saveVideoToolStripMenuItem.Enabled = saveVideoAsToolStripMenuItem.Enabled = saveVideoAsToolStripMenuItem1.Enabled = saveVideoAsToolStripMenuItem2.Enabled = true;
+                loadVideoToolStripMenuItem.Enabled = loadVideoToolStripMenuItem1.Enabled = loadVideoToolStripMenuItem2.Enabled = openVideoToolStripMenuItem.Enabled = true;
 
                 // The tip dialog appears on each connect for as long as tip.dat is absent.
                 if (!File.Exists("tip.dat"))
