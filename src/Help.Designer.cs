@@ -28,6 +28,7 @@ namespace Feedbackino
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox1.Size = new System.Drawing.Size(584, 461);
             this.textBox1.TabIndex = 0;
+            this.textBox1.TabStop = false;
             // 
             // Help
             // 

@@ -42,12 +42,13 @@ namespace Feedbackino
             ImageAttributes halfTransparent = new ImageAttributes();
             halfTransparent.SetColorMatrix(new ColorMatrix { Matrix33 = 0.5f });
 
+            // Both copies have an alpha channel, which the half transparency needs under Mono.
             Bitmap previous = blend;
-            blend = new Bitmap(first.Width, first.Height);
+            blend = new Bitmap(first);
+            using (Bitmap top = new Bitmap(second, first.Size))
             using (Graphics g = Graphics.FromImage(blend))
             {
-                g.DrawImage(first, area);
-                g.DrawImage(second, area, 0, 0, second.Width, second.Height, GraphicsUnit.Pixel, halfTransparent);
+                g.DrawImage(top, area, 0, 0, top.Width, top.Height, GraphicsUnit.Pixel, halfTransparent);
             }
 
             if (previous != null)

@@ -59,6 +59,7 @@ namespace Feedbackino.Tests
         protected void withDialogs(Action action, Action<Form> answer = null)
         {
             HashSet<Form> seen = new HashSet<Form>();
+            Exception failure = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -75,7 +76,14 @@ namespace Feedbackino.Tests
                         // Out of the tick, so that the timer goes on closing what answer opens.
                         form.BeginInvoke(new Action(() =>
                         {
-                            answer?.Invoke(form);
+                            try
+                            {
+                                answer?.Invoke(form);
+                            }
+                            catch (Exception e2)
+                            {
+                                failure = failure ?? e2;
+                            }
                             if (form.Visible)
                             {
                                 form.Close();
@@ -92,6 +100,10 @@ namespace Feedbackino.Tests
             finally
             {
                 timer.Dispose();
+            }
+            if (failure != null)
+            {
+                throw failure;
             }
         }
 
@@ -169,26 +181,35 @@ namespace Feedbackino.Tests
 
         static FieldInfo fieldInfo(object target, string name)
         {
-            for (Type type = target.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo info = type.GetField(name, Members);
-                if (info != null)
-                {
-                    return info;
-                }
-            }
+            return member(target, type => type.GetField(name, Members));
         }
 
         protected static object call(object target, string name, params object[] args)
         {
             try
             {
-                return target.GetType().GetMethod(name, Members).Invoke(target, args);
+                return member(target, type => type.GetMethod(name, Members)).Invoke(target, args);
             }
             catch (TargetInvocationException e)
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>
+        /// A member of target's class or of one it derives from, private ones included.
+        /// </summary>
+        static T member<T>(object target, Func<Type, T> lookup) where T : MemberInfo
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                T info = lookup(type);
+                if (info != null)
+                {
+                    return info;
+                }
+            }
+            throw new MissingMemberException(target.GetType().Name);
         }
 
         protected static void click(Form form, string item)
