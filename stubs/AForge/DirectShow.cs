@@ -8,6 +8,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using AForge.Imaging;
 using AForge.Video;
 
 namespace AForge.Video.DirectShow
@@ -170,15 +171,10 @@ namespace AForge.Video.DirectShow
 
         private static Bitmap load(string file, Size size)
         {
-            Bitmap frame = new Bitmap(size.Width, size.Height, PixelFormat.Format24bppRgb);
-
             using (Image image = Image.FromFile(file))
-            using (Graphics g = Graphics.FromImage(frame))
             {
-                g.DrawImage(image, new Rectangle(Point.Empty, size));
+                return Pixels.Rgb24(image, size);
             }
-
-            return frame;
         }
     }
 }

@@ -63,10 +63,18 @@ namespace AForge.Imaging
                 return image;
             }
 
-            Bitmap copy = new Bitmap(image.Width, image.Height, PixelFormat.Format24bppRgb);
+            return Rgb24(image, image.Size);
+        }
+
+        /// <summary>
+        /// A 24-bit RGB copy of the image, drawn at the size given.
+        /// </summary>
+        internal static Bitmap Rgb24(Image image, Size size)
+        {
+            Bitmap copy = new Bitmap(size.Width, size.Height, PixelFormat.Format24bppRgb);
             using (Graphics g = Graphics.FromImage(copy))
             {
-                g.DrawImage(image, new Rectangle(Point.Empty, image.Size));
+                g.DrawImage(image, new Rectangle(Point.Empty, size));
             }
             return copy;
         }
