@@ -221,6 +221,11 @@ namespace Feedbackino
                     videoSource.VideoResolution = videoSource.VideoCapabilities[numRes];
                     videoSource.NewFrame += videoSource_NewFrame;
                 }
+                else
+                {
+                    // The prompt line or no line is selected: there is nothing to connect.
+                    return;
+                }
                 
                 // Counts whole 32-pixel blocks only, and a partial strip at the right or bottom
                 // edge is never sampled. Example: 1280x720 gives 40 x 22, and the last 16 rows are
@@ -376,6 +381,13 @@ namespace Feedbackino
         {
             try
             {
+                // Frames that still arrive after finishRecording signalled the stop belong to no
+                // recording.
+                if (!isRecording)
+                {
+                    return;
+                }
+
                 // Motion mode is checked first, and its start handler clears isFixedTimeSpan.
                 if (isMotionDetectionMode)
                 {
@@ -484,7 +496,10 @@ namespace Feedbackino
                                 // each clip compares against a new reference.
                                 mdCounter = 0;
                             }
-                            mdBlankCount++;
+                            else
+                            {
+                                mdBlankCount++;
+                            }
                         }
                     }
                 }
@@ -580,7 +595,8 @@ namespace Feedbackino
             try
             {
                 // A fixed-span recording ends only by reaching its frame count. Stopping is also
-                // ignored before the first frame arrives, while vidTemp is empty.
+                // ignored while vidTemp is empty: before the first frame arrives, and after the
+                // recording has finished.
                 if (!isFixedTimeSpan && hasStarted && (vidTemp.Count > 0))
                 {
                     finishRecording();
@@ -594,14 +610,15 @@ namespace Feedbackino
 
         /// <summary>
         /// Ends any recording mode by stopping capture. For manual and fixed-span recordings it
-        /// also puts vidTemp into slot 1 and pushes older clips one slot down.
+        /// also puts vidTemp into slot 1 and pushes older clips one slot down. vidTemp starts
+        /// empty again, so a second stop finds nothing to finish.
         /// </summary>
         private void finishRecording()
         {
             try
             {
                 // SignalToStop only requests the stop and returns, so frames already under way can
-                // still arrive.
+                // still arrive. videoSource_NewFrame drops them once isRecording is false.
                 videoSource.SignalToStop();
                 statusToolStripMenuItem.Text = "";
 
@@ -616,6 +633,7 @@ namespace Feedbackino
 
                     vid1 = vidTemp;
                 }
+                vidTemp = new List<System.Drawing.Bitmap>();
 
                 isMotionDetectionMode = false;
                 isRecording = false;

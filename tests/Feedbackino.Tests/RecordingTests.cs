@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using AForge.Video;
 using AForge.Video.DirectShow;
 using Xunit;
 
@@ -24,6 +25,10 @@ namespace Feedbackino.Tests
             record(form, "recordFixedTimeSpanToolStripMenuItem");
 
             Assert.Equal(3, slot(form, 1).Count);
+
+            // A camera may deliver a frame after the stop was signalled: it finishes nothing again.
+            call(form, "videoSource_NewFrame", source(form), new NewFrameEventArgs(solid(Color.Red)));
+            Assert.Null(slot(form, 2));
 
             count.Text = "many";
             withDialogs(() => click(form, "recordFixedTimeSpanToolStripMenuItem"));
@@ -49,6 +54,10 @@ namespace Feedbackino.Tests
 
             Assert.True(slot(form, 1).Count >= 3);
             Assert.False(field<bool>(form, "isRecording"));
+
+            // A second stop finds no recording and leaves the grid as it is.
+            click(form, "stopRecordingToolStripMenuItem");
+            Assert.Null(slot(form, 2));
         }
 
         [Fact]
