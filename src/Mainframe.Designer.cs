@@ -36,7 +36,7 @@ namespace Feedbackino
             this.toggleAspectRatioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.horizontalFlipToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.englishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deutschToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -204,7 +204,7 @@ namespace Feedbackino
             this.toggleAspectRatioToolStripMenuItem,
             this.horizontalFlipToolStripMenuItem,
             this.toolStripSeparator4,
-            this.toolStripSeparator5});
+            this.languageToolStripMenuItem});
             this.playbackToolStripMenuItem.Name = "playbackToolStripMenuItem";
             this.playbackToolStripMenuItem.Size = new System.Drawing.Size(18, 47);
             this.playbackToolStripMenuItem.Text = "Options";
@@ -260,14 +260,14 @@ namespace Feedbackino
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(202, 6);
             // 
-            // toolStripSeparator5
+            // languageToolStripMenuItem
             // 
-            this.toolStripSeparator5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.languageToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.englishToolStripMenuItem,
             this.deutschToolStripMenuItem});
-            this.toolStripSeparator5.Name = "toolStripSeparator5";
-            this.toolStripSeparator5.Size = new System.Drawing.Size(205, 22);
-            this.toolStripSeparator5.Text = "Language";
+            this.languageToolStripMenuItem.Name = "languageToolStripMenuItem";
+            this.languageToolStripMenuItem.Size = new System.Drawing.Size(205, 22);
+            this.languageToolStripMenuItem.Text = "Language";
             // 
             // englishToolStripMenuItem
             // 
@@ -737,7 +737,7 @@ namespace Feedbackino
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.ToolStripMenuItem automaticRecordingToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripMenuItem toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem languageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem englishToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deutschToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toggleAspectRatioToolStripMenuItem;

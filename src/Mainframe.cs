@@ -930,7 +930,7 @@ namespace Feedbackino
 
             playbackToolStripMenuItem.Text = Feedbackino.Properties.Resources.dOptions;
             fPSToolStripMenuItem.Text = Feedbackino.Properties.Resources.dOptions1;
-            toolStripSeparator5.Text = Feedbackino.Properties.Resources.dOptions2;
+            languageToolStripMenuItem.Text = Feedbackino.Properties.Resources.dOptions2;
 
             helpToolStripMenuItem.Text = Feedbackino.Properties.Resources.dHelp;
             aboutToolStripMenuItem.Text = Feedbackino.Properties.Resources.dHelp1;
@@ -975,7 +975,7 @@ namespace Feedbackino
 
             playbackToolStripMenuItem.Text = Feedbackino.Properties.Resources.eOptions;
             fPSToolStripMenuItem.Text = Feedbackino.Properties.Resources.eOptions1;
-            toolStripSeparator5.Text = Feedbackino.Properties.Resources.eOptions2;
+            languageToolStripMenuItem.Text = Feedbackino.Properties.Resources.eOptions2;
 
             helpToolStripMenuItem.Text = Feedbackino.Properties.Resources.eHelp;
             aboutToolStripMenuItem.Text = Feedbackino.Properties.Resources.eHelp1;
