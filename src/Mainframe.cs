@@ -1030,7 +1030,7 @@ namespace Feedbackino
             }   
         }
 
-        private void contextMenuStrip3_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void contextMenuStrip4_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
         }
@@ -1310,7 +1310,7 @@ namespace Feedbackino
             }
         }
 
-        private void contextMenuStrip4_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+        private void contextMenuStrip3_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
 
         }
