@@ -840,13 +840,11 @@ namespace Feedbackino
                 // Empty text is ignored, so clearing the box while typing shows no warning.
                 if (toolStripTextBox1.Text != "")
                 {
-                    int tempInt = Int32.Parse(toolStripTextBox1.Text);
-
                     // The interval in milliseconds uses integer division: 10 gives 100, 3 gives
                     // 333. The rate must be a whole number from 1 to 1000. 0 throws, and above
                     // 1000 the interval becomes 0, which Timer rejects. Both cases end in the
                     // warning box with the old interval kept.
-                    timer1.Interval = (int)1000 / tempInt;
+                    timer1.Interval = 1000 / Int32.Parse(toolStripTextBox1.Text);
                 }
             }
             catch (Exception)
@@ -1015,7 +1013,7 @@ namespace Feedbackino
                 {
                     // Gives a width that matches the camera's aspect ratio at the current height.
                     // Height 600 with 640x480 gives 800, so the window becomes 832 wide.
-                    int width = (int)(this.Height * ((float)videoSource.VideoResolution.FrameSize.Width / (float)videoSource.VideoResolution.FrameSize.Height));
+                    int width = (int)(this.Height * ((float)videoSource.VideoResolution.FrameSize.Width / videoSource.VideoResolution.FrameSize.Height));
 
                     this.Size = new System.Drawing.Size(width + 32, this.Height);
                     this.Location = new System.Drawing.Point(0, 0);
@@ -1161,8 +1159,7 @@ namespace Feedbackino
                 {
                     // Parsed with the current culture's number format. The value is compared
                     // against block brightness in the range 0 to 1.
-                    float tempFlt = float.Parse(toolStripTextBox3.Text);
-                    mdThreshold = tempFlt;
+                    mdThreshold = float.Parse(toolStripTextBox3.Text);
                 }
             }
             catch (Exception)
