@@ -956,9 +956,9 @@ namespace Feedbackino
             overlayToolStripMenuItem3.Text = Feedbackino.Properties.Resources.dContext3;
 
             // FileMode.Create replaces any earlier choice.
-            BinaryWriter br = new BinaryWriter(File.Open("language.dat", FileMode.Create));
-            br.Write("DE");
-            br.Close();
+            BinaryWriter bw = new BinaryWriter(File.Open("language.dat", FileMode.Create));
+            bw.Write("DE");
+            bw.Close();
         }
 
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1000,9 +1000,9 @@ namespace Feedbackino
             overlayToolStripMenuItem2.Text = Feedbackino.Properties.Resources.eContext3;
             overlayToolStripMenuItem3.Text = Feedbackino.Properties.Resources.eContext3;
 
-            BinaryWriter br = new BinaryWriter(File.Open("language.dat", FileMode.Create));
-            br.Write("EN");
-            br.Close();
+            BinaryWriter bw = new BinaryWriter(File.Open("language.dat", FileMode.Create));
+            bw.Write("EN");
+            bw.Close();
         }
 
         private void toggleAspectRatioToolStripMenuItem_Click(object sender, EventArgs e)
