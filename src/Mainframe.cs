@@ -334,7 +334,7 @@ namespace Feedbackino
                 {
                     isFixedTimeSpan = true;
 
-                    // Parsing comes before the flags are set. Non-numeric text throws into the
+                    // Parsing comes before isRecording is set. Non-numeric text throws into the
                     // catch, and no recording starts.
                     desVidLength = Int32.Parse(toolStripTextBox2.Text);
 
